@@ -1,0 +1,9 @@
+namespace System.Reactive.Subjects
+{
+	public sealed class Subject<T>
+	{
+		public Subject()
+		{
+		}
+	}
+}
