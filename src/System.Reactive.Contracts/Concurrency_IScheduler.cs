@@ -1,0 +1,6 @@
+namespace System.Reactive.Concurrency
+{
+	public interface IScheduler
+	{
+	}
+}
