@@ -16,9 +16,7 @@ namespace System.Reactive.Disposables
 			System.Diagnostics.Contracts.Contract.Ensures(System.Diagnostics.Contracts.Contract.Result<IDisposable>() != null);
 			
 			System.Threading.Interlocked.Increment(ref _count);
-			IDisposable d = new Dependent(this);
-			
-			return d;
+			return new Dependent(this);
 		}
 
 		private void Release()
